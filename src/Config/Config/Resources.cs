@@ -5,7 +5,7 @@ using System.Reflection;
 using System.Resources;
 
 [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0"), DebuggerNonUserCode]
-internal sealed class Resources2
+internal sealed class Resources
 {
     private static ResourceManager resourceMan;
     private static CultureInfo resourceCulture;
@@ -14,7 +14,7 @@ internal sealed class Resources2
     {
         if (object.ReferenceEquals(resourceMan, null))
         {
-            ResourceManager manager = new ResourceManager("Config.Resources", typeof(Resources2).Assembly);
+            ResourceManager manager = new ResourceManager("Config.Resources", typeof(Resources).Assembly);
             resourceMan = manager;
         }
         return resourceMan;
@@ -28,5 +28,29 @@ internal sealed class Resources2
     internal static void SetCulture(CultureInfo value)
     {
         resourceCulture = value;
+    }
+
+    internal static string UnverifiedError
+    {
+        get
+        {
+            return GetResourceManager().GetString("UnverifiedError", resourceCulture);
+        }
+    }
+
+    internal static string Verify
+    {
+        get
+        {
+            return GetResourceManager().GetString("Verify", resourceCulture);
+        }
+    }
+
+    internal static string VerifyApproval
+    {
+        get
+        {
+            return GetResourceManager().GetString("VerifyApproval", resourceCulture);
+        }
     }
 }
