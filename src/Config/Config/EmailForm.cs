@@ -43,7 +43,7 @@ public sealed class EmailForm : Form
         this.messageLabel.Name = "errtxtlabel";
         this.messageLabel.Size = new Size(0x106, 0x1a);
         this.messageLabel.TabIndex = 0;
-        this.messageLabel.Text = "Edit the following email address,{0}only if it is incorrect. If not click\"yes\"";
+        this.messageLabel.Text = string.Format("Edit the following email address,{0}only if it is incorrect. If not click\"yes\"", Environment.NewLine);
         this.emailTextBox.Location = new Point(0x10, 0x2f);
         this.emailTextBox.Name = "errtxt";
         this.emailTextBox.Size = new Size(0x102, 20);
