@@ -1,6 +1,8 @@
 // Stand-in for the maker's web service (Service.asmx of http://bradatia.com/), which can't be had here.
-// It answers the one operation that Config calls, verifyEmail, and prints each verification it accepts.
+// It answers the one operation that Config calls, verifyEmail, and prints each verification it accepts;
+// a GET sends the file of that name from the folder given as the second argument.
 using System;
+using System.IO;
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
@@ -8,8 +10,11 @@ using System.Xml;
 
 internal static class Program
 {
+    private static string folder;
+
     private static void Main(string[] args)
     {
+        folder = args.Length > 1 ? args[1] : null;
         HttpListener listener = new HttpListener();
         listener.Prefixes.Add(args.Length > 0 ? args[0] : "http://localhost:8085/");
         listener.Start();
@@ -31,6 +36,11 @@ internal static class Program
 
     private static void Answer(HttpListenerContext context)
     {
+        if (context.Request.HttpMethod == "GET")
+        {
+            SendFile(context);
+            return;
+        }
         if (context.Request.HttpMethod != "POST" || context.Request.Headers["SOAPAction"] != "\"http://bradatia.com/verifyEmail\"")
         {
             context.Response.StatusCode = 404;
@@ -51,6 +61,19 @@ internal static class Program
         {
             WriteEnvelope(context, 500, "<soap:Fault><faultcode>soap:Client</faultcode><faultstring>The hash does not match the email address.</faultstring><detail /></soap:Fault>");
         }
+    }
+
+    private static void SendFile(HttpListenerContext context)
+    {
+        string path = (folder == null) ? null : Path.Combine(folder, Path.GetFileName(context.Request.Url.AbsolutePath));
+        if (path == null || !File.Exists(path))
+        {
+            context.Response.StatusCode = 404;
+            return;
+        }
+        byte[] bytes = File.ReadAllBytes(path);
+        context.Response.ContentLength64 = bytes.Length;
+        context.Response.OutputStream.Write(bytes, 0, bytes.Length);
     }
 
     private static string ComputeSha1Base64(string value)

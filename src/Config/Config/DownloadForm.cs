@@ -1,4 +1,6 @@
+using System;
 using System.ComponentModel;
+using System.Configuration;
 using System.Net;
 using System.Windows.Forms;
 
@@ -13,6 +15,25 @@ public sealed partial class DownloadForm : Form
     public DownloadForm()
     {
         InitializeComponent();
+        this.webClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.WebClient_DownloadProgressChanged);
+        this.webClient.DownloadFileCompleted += new AsyncCompletedEventHandler(this.WebClient_DownloadFileCompleted);
+        base.Shown += new EventHandler(this.DownloadForm_Shown);
+    }
+
+    private void DownloadForm_Shown(object sender, EventArgs e)
+    {
+        this.webClient.DownloadFileAsync(new Uri(ConfigurationManager.AppSettings["DownloadUrl"]), this.destinationPath);
+    }
+
+    private void WebClient_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
+    {
+        this.progressBar1.Value = e.ProgressPercentage;
+    }
+
+    private void WebClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
+    {
+        this.completed = (e.Error == null) && !e.Cancelled;
+        base.Close();
     }
 
     protected override void Dispose(bool disposing)
