@@ -25,4 +25,17 @@ public class DownloadFormTests
         Assert.Equal(served, File.ReadAllBytes(path));
         File.Delete(path);
     }
+
+    [Fact]
+    public void ClosesWithoutCompletedWhenNothingServesDownloadUrl()
+    {
+        string path = Path.GetTempFileName();
+        using (DownloadForm form = new DownloadForm())
+        {
+            form.destinationPath = path;
+            form.ShowDialog();
+            Assert.False(form.completed);
+        }
+        File.Delete(path);
+    }
 }
