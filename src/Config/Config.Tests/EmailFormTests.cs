@@ -28,6 +28,17 @@ public class EmailFormTests
     }
 
     [Fact]
+    public void YesWithoutEditingReturnsGivenAddress()
+    {
+        using (EmailForm form = new EmailForm("old@example.com"))
+        {
+            form.Shown += delegate { ((Button) form.Controls["yesBtn"]).PerformClick(); };
+            Assert.Equal(DialogResult.OK, form.ShowDialog());
+            Assert.Equal("old@example.com", form.GetEnteredEmail());
+        }
+    }
+
+    [Fact]
     public void ChangeEmailWritesEncryptedAddressToRegistry()
     {
         using (EmailForm form = new EmailForm("old@example.com"))

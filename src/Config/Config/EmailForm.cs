@@ -19,6 +19,7 @@ public sealed class EmailForm : Form
     {
         this.email = email;
         this.InitializeComponent();
+        this.emailTextBox.Text = email;
     }
 
     protected override void Dispose(bool disposing)
