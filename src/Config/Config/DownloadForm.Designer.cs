@@ -9,11 +9,11 @@ public sealed partial class DownloadForm
         base.SuspendLayout();
         this.progressBar1.Location = new Point(12, 12);
         this.progressBar1.Name = "progressBar1";
-        this.progressBar1.Size = new Size(0x106, 0x17);
+        this.progressBar1.Size = new Size(262, 23);
         this.progressBar1.TabIndex = 0;
         base.AutoScaleDimensions = new SizeF(6f, 13f);
         base.AutoScaleMode = AutoScaleMode.Font;
-        base.ClientSize = new Size(0x11e, 0x2f);
+        base.ClientSize = new Size(286, 47);
         base.Controls.Add(this.progressBar1);
         base.Name = "DownloadForm";
         this.Text = "DownloadForm";

@@ -22,7 +22,7 @@ public sealed partial class MainForm
         this.tabControl2.Location = new Point(0, 0);
         this.tabControl2.Name = "tabControl2";
         this.tabControl2.SelectedIndex = 0;
-        this.tabControl2.Size = new Size(0x1c8, 0x14d);
+        this.tabControl2.Size = new Size(456, 333);
         this.tabControl2.TabIndex = 0;
         this.tabPage6.Name = "tabPage6";
         this.tabPage6.TabIndex = 0;
@@ -41,7 +41,7 @@ public sealed partial class MainForm
         this.tabPage10.Text = "tabPage10";
         base.AutoScaleDimensions = new SizeF(6f, 13f);
         base.AutoScaleMode = AutoScaleMode.Font;
-        base.ClientSize = new Size(0x1c8, 0x14d);
+        base.ClientSize = new Size(456, 333);
         base.Controls.Add(this.tabControl2);
         base.Name = "MainForm";
         this.Text = "MainForm";

@@ -8,7 +8,7 @@ public sealed partial class WatchForm
         base.SuspendLayout();
         base.AutoScaleDimensions = new SizeF(6f, 13f);
         base.AutoScaleMode = AutoScaleMode.Font;
-        base.ClientSize = new Size(0x11d, 0x69);
+        base.ClientSize = new Size(285, 105);
         base.Name = "WatchForm";
         this.Text = "WatchForm";
         base.ResumeLayout(false);
