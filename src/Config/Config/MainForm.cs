@@ -141,10 +141,6 @@ public sealed partial class MainForm : Form
         this.tabControl2.TabPages.Remove(this.tabPage9);
     }
 
-    static MainForm()
-    {
-    }
-
     protected override void Dispose(bool disposing)
     {
         if (disposing && (this.components != null))
@@ -162,8 +158,7 @@ public sealed partial class MainForm : Form
             string yPrice = ((ListViewItem) y).SubItems[1].Text;
             string xKey = ((ListViewItem) x).SubItems[2].Text;
             string yKey = ((ListViewItem) y).SubItems[2].Text;
-            int result = -1;
-            result = string.Compare(yKey, xKey);
+            int result = string.Compare(yKey, xKey);
             if (result == 0)
             {
                 result = double.Parse(xPrice).CompareTo(double.Parse(yPrice));
