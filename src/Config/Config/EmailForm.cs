@@ -102,7 +102,7 @@ public sealed class EmailForm : Form
         {
             try
             {
-                new AmazonPriceWatch.com.bradatia.Service().verifyEmail(this.email, PriceWatchUtils.ComputeSha1Base64(this.email));
+                new Service().verifyEmail(this.email, PriceWatchUtils.ComputeSha1Base64(this.email));
                 MessageBox.Show(Resources.VerifyApproval);
                 base.Close();
             }

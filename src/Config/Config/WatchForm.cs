@@ -7,7 +7,7 @@ public sealed partial class WatchForm : Form
     private string itemTitle;
     private int selectedIndex;
     private int siteMarker;
-    private AmazonPriceWatch.com.bradatia.Job[] existingJobs;
+    private Job[] existingJobs;
     private IContainer components;
     private TextBox textBox1;
     private Button button1;
@@ -29,7 +29,7 @@ public sealed partial class WatchForm : Form
     private string currentPrice = string.Empty;
     private string itemUrl = string.Empty;
 
-    public WatchForm(string asin, int siteMarker, AmazonPriceWatch.com.bradatia.Job[] existingJobs)
+    public WatchForm(string asin, int siteMarker, Job[] existingJobs)
     {
         InitializeComponent();
         this.asin = asin;
